@@ -1,0 +1,9 @@
+namespace ConsoleApp28
+{
+    /// <summary>
+    /// Not derived from Teleso and has no members.
+    /// </summary>
+    class VelkyValec
+    {
+    }
+}
