@@ -26,8 +26,8 @@ namespace ConsoleApp28
         {
             // Perimeter is approximated as pi/2 * (a + b + sqrt(2(a²+b²))); for a = 6, b = 4 the
             // square root is about 10.2.
-            double polovina = Math.Sqrt(2 * (Math.Pow(HlavniPoloosa, 2) + Math.Pow(VedlejsiPoloosa, 2))); 
-            return Math.PI / 2 * (HlavniPoloosa + VedlejsiPoloosa + polovina);
+            double odmocnina = Math.Sqrt(2 * (Math.Pow(HlavniPoloosa, 2) + Math.Pow(VedlejsiPoloosa, 2))); 
+            return Math.PI / 2 * (HlavniPoloosa + VedlejsiPoloosa + odmocnina);
         }
     }
 }
